@@ -1,0 +1,32 @@
+/*
+ * Declares a parameter object for termination reasons. It offers XML export to a file or string,
+ * returns its schema, and imports XML from a file or string.
+ */
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Security.Permissions;
+
+namespace SAPbobsCOM
+{
+	[CLSCompliant(false)]
+    public interface TerminationReasonParams
+	{
+		[DispId(1)]
+		void ToXMLFile([In][MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+		[DispId(2)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string ToXMLString();
+
+		[DispId(3)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetXMLSchema();
+
+		[DispId(4)]
+		void FromXMLFile([In][MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+		[DispId(5)]
+		void FromXMLString([In][MarshalAs(UnmanagedType.BStr)] string bstrXML);
+	}
+}
