@@ -53,4 +53,9 @@ namespace SAPbobsCOM
 		[DispId(6)]
 		void Remove([In][MarshalAs(UnmanagedType.Struct)] object vtIndex);
 	}
+
+	[CLSCompliant(false)]
+	public interface ITeamCounters : TeamCounters
+	{
+	}
 }

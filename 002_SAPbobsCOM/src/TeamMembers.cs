@@ -18,4 +18,9 @@ namespace SAPbobsCOM
 		[DispId(4)]
 		void Add();
 	}
+
+	[CLSCompliant(false)]
+	public interface ITeamMembers : TeamMembers
+	{
+	}
 }

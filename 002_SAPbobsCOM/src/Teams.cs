@@ -37,4 +37,9 @@ namespace SAPbobsCOM
 		[DispId(9)]
 		bool GetByKey([In] int lTeamID);
 	}
+
+	[CLSCompliant(false)]
+	public interface ITeams : Teams
+	{
+	}
 }

@@ -48,4 +48,9 @@ namespace SAPbobsCOM
 		[return: MarshalAs(UnmanagedType.BStr)]
 		string GetXMLSchema();
 	}
+
+	[CLSCompliant(false)]
+	public interface ITechnicianSchedulingsCollection : TechnicianSchedulingsCollection
+	{
+	}
 }

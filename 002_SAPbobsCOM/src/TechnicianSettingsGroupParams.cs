@@ -30,4 +30,9 @@ namespace SAPbobsCOM
 		[DispId(5)]
 		void FromXMLString([In][MarshalAs(UnmanagedType.BStr)] string bstrXML);
 	}
+
+	[CLSCompliant(false)]
+	public interface ITechnicianSettingsGroupParams : TechnicianSettingsGroupParams
+	{
+	}
 }

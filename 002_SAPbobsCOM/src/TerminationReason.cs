@@ -29,4 +29,9 @@ namespace SAPbobsCOM
 		[DispId(5)]
 		void FromXMLString([In][MarshalAs(UnmanagedType.BStr)] string bstrXML);
 	}
+
+	[CLSCompliant(false)]
+	public interface ITerminationReason : TerminationReason
+	{
+	}
 }

@@ -1,0 +1,44 @@
+/*
+ * Declares the members of the COM collection object that PMC_AreaCollectionClass binds:
+ * GetEnumerator, Item, Add, ToXMLFile, ToXMLString, GetXMLSchema. Each keeps the class's dispatch
+ * id and marshalling.
+ */
+using System;
+using System.Collections;
+using System.Runtime.InteropServices;
+
+namespace SAPbobsCOM
+{
+	[CLSCompliant(false)]
+	public interface PMC_AreaCollection
+	{
+		[DispId(-4)]
+		[TypeLibFunc((short)1)]
+		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+		IEnumerator GetEnumerator();
+
+		[DispId(0)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		PMC_AreaData Item([In][MarshalAs(UnmanagedType.Struct)] object vtIndex);
+
+		[DispId(2)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		PMC_AreaData Add();
+
+		[DispId(3)]
+		void ToXMLFile([In][MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+		[DispId(4)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string ToXMLString();
+
+		[DispId(5)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetXMLSchema();
+	}
+
+	[CLSCompliant(false)]
+	public interface IPMC_AreaCollection : PMC_AreaCollection
+	{
+	}
+}

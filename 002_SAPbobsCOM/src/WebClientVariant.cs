@@ -1,0 +1,13 @@
+/*
+ * Declares the variant that WebClientVariantServiceClass hands out and takes back. It is used only
+ * as the type of a result or an argument, and nothing calls a member of it, so it declares none.
+ */
+using System;
+
+namespace SAPbobsCOM
+{
+	[CLSCompliant(false)]
+	public interface WebClientVariant
+	{
+	}
+}
