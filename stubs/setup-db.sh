@@ -12,7 +12,7 @@ if ! pg_lsclusters -h | grep -q online; then
   pg_ctlcluster "$version" "$cluster" start
 fi
 
-psql_admin() { su postgres -c "psql -v ON_ERROR_STOP=1 -qtA $*"; }
+psql_admin() { (cd / && su postgres -c "psql -v ON_ERROR_STOP=1 -qtA $*"); }
 if [ -z "$(psql_admin "-c \"SELECT 1 FROM pg_roles WHERE rolname = '$ROLE'\"")" ]; then
   psql_admin "-c \"CREATE ROLE $ROLE LOGIN PASSWORD '$PASSWORD'\""
 fi
