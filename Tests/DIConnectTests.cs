@@ -44,7 +44,7 @@ namespace Tests
 		public void RightSettingsConnect()
 		{
 			string output = Run();
-			Assert.Contains(" Connection to company successful in", output);
+			Assert.Matches(" Connection to company successful in [0-9]+ ms ", output);
 			Assert.Contains(" Exiting... ", output);
 		}
 

@@ -80,7 +80,7 @@ namespace DIConnect
                 throw new Exception(" Connection to company failed: " + errorCode + " " + errorMessage);
             }
 
-            Console.WriteLine(" Connection to company successful in" + sw.ElapsedMilliseconds + " ms ");
+            Console.WriteLine(" Connection to company successful in " + sw.ElapsedMilliseconds + " ms ");
             company.Disconnect();
 
             return company;
