@@ -13,7 +13,7 @@ namespace SAPbobsCOM
     using System.Runtime.InteropServices.CustomMarshalers;
     using System.Security.Permissions;
 
-    [Guid("578B1918-60ED-440F-9729-7C59AEE459E8"), ComImport, ClassInterface((short) 0), TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [Guid("578B1918-60ED-440F-9729-7C59AEE459E8"), ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class BPFiscalTaxIDClass : IBPFiscalTaxID, BPFiscalTaxID
     {
         [DispId(2), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

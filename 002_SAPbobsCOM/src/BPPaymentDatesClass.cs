@@ -13,7 +13,7 @@ namespace SAPbobsCOM
     using System.Runtime.InteropServices.CustomMarshalers;
     using System.Security.Permissions;
 
-    [Guid("727B34C7-DD01-4B31-9213-F5B02C5E3276"), ClassInterface((short) 0), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport]
+    [Guid("727B34C7-DD01-4B31-9213-F5B02C5E3276"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport]
     public class BPPaymentDatesClass : IBPPaymentDates, BPPaymentDates
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(4)]

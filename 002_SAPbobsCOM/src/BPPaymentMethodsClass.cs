@@ -13,7 +13,7 @@ namespace SAPbobsCOM
     using System.Runtime.InteropServices.CustomMarshalers;
     using System.Security.Permissions;
 
-    [ClassInterface((short) 0), Guid("9091A78F-FCC8-4399-88F3-53E1631F100F"), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None), Guid("9091A78F-FCC8-4399-88F3-53E1631F100F"), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class BPPaymentMethodsClass : IBPPaymentMethods, BPPaymentMethods
     {
         [DispId(4), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

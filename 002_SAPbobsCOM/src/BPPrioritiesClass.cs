@@ -14,7 +14,7 @@ namespace SAPbobsCOM
     using System.Runtime.InteropServices.CustomMarshalers;
     using System.Security.Permissions;
 
-    [ComImport, Guid("3A1E1C0F-EEA6-43A5-893C-280A50D37410"), ClassInterface((short) 0), TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ComImport, Guid("3A1E1C0F-EEA6-43A5-893C-280A50D37410"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class BPPrioritiesClass : IBPPriorities, BPPriorities
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1)]

@@ -14,7 +14,7 @@ namespace SAPbobsCOM
     using System.Runtime.InteropServices.CustomMarshalers;
     using System.Security.Permissions;
 
-    [Guid("5E3A4BDB-0CCB-48B1-B48A-08493FC3BE92"), ComImport, ClassInterface((short) 0), TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [Guid("5E3A4BDB-0CCB-48B1-B48A-08493FC3BE92"), ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class BPVatExemptionsClass : IBPVatExemptions, BPVatExemptions
     {
         /// <summary>

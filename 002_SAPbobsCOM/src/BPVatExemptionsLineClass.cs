@@ -14,7 +14,7 @@ namespace SAPbobsCOM
     using System.Runtime.InteropServices.CustomMarshalers;
     using System.Security.Permissions;
 
-    [Guid("CDA72362-B092-40A8-B2C4-3B93C8F2612E"), ComImport, ClassInterface((short) 0), TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [Guid("CDA72362-B092-40A8-B2C4-3B93C8F2612E"), ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class BPVatExemptionsLineClass : IBPVatExemptionsLine, BPVatExemptionsLine
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

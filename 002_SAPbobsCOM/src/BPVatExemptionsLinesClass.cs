@@ -21,7 +21,7 @@ namespace SAPbobsCOM
     /// DefaultMember("Item") makes Item the default member, so late-bound callers can index the
     /// collection directly without naming Item.
     /// </summary>
-    [Guid("2920E8CF-283E-454A-BDA5-B7B268089488"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface((short) 0), ComImport, DefaultMember("Item")]
+    [Guid("2920E8CF-283E-454A-BDA5-B7B268089488"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), ComImport, DefaultMember("Item")]
     public class BPVatExemptionsLinesClass : IBPVatExemptionsLines, BPVatExemptionsLines, IEnumerable
     {
         /// <summary>
@@ -29,7 +29,7 @@ namespace SAPbobsCOM
         /// restricted. The custom marshaler wraps the COM enumerator so that foreach works on this
         /// class.
         /// </summary>
-        [TypeLibFunc((short) 1), DispId(-4), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(-4), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public virtual extern IEnumerator GetEnumerator();
         /// <summary>

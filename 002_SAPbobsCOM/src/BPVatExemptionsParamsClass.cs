@@ -14,7 +14,7 @@ namespace SAPbobsCOM
     using System.Runtime.InteropServices.CustomMarshalers;
     using System.Security.Permissions;
 
-    [Guid("C519024B-E9E9-407D-9767-0341C7C417BC"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface((short) 0), ComImport]
+    [Guid("C519024B-E9E9-407D-9767-0341C7C417BC"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), ComImport]
     public class BPVatExemptionsParamsClass : IBPVatExemptionsParams, BPVatExemptionsParams
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

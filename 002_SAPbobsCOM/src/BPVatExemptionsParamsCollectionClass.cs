@@ -19,14 +19,14 @@ namespace SAPbobsCOM
     /// <summary>
     /// DefaultMember("Item") lets late-bound callers index the collection without naming Item.
     /// </summary>
-    [DefaultMember("Item"), ClassInterface((short) 0), ComImport, Guid("B3B33E90-D012-4224-82D6-1CEE631C7D41"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [DefaultMember("Item"), ClassInterface(ClassInterfaceType.None), ComImport, Guid("B3B33E90-D012-4224-82D6-1CEE631C7D41"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class BPVatExemptionsParamsCollectionClass : IBPVatExemptionsParamsCollection, BPVatExemptionsParamsCollection, IEnumerable
     {
         /// <summary>
         /// DispId -4 is DISPID_NEWENUM. The custom marshaler converts the COM enumerator into an
         /// IEnumerator, which is what makes foreach work on this class.
         /// </summary>
-        [TypeLibFunc((short) 1), DispId(-4), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(-4), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public virtual extern IEnumerator GetEnumerator();
         /// <summary>

@@ -15,7 +15,7 @@ namespace SAPbobsCOM
     using System.Runtime.InteropServices.CustomMarshalers;
     using System.Security.Permissions;
 
-    [ClassInterface((short) 0), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport, Guid("E7CFF924-5BE8-4616-81BC-0CE870DFCFB2")]
+    [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport, Guid("E7CFF924-5BE8-4616-81BC-0CE870DFCFB2")]
     public class BPVatExemptionsServiceClass : IBPVatExemptionsService, BPVatExemptionsService
     {
         /// <summary>

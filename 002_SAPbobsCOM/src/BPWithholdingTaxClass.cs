@@ -13,7 +13,7 @@ namespace SAPbobsCOM
     using System.Runtime.InteropServices.CustomMarshalers;
     using System.Security.Permissions;
 
-    [Guid("740243E4-B946-4D50-94D9-7F7E3EC04FE9"), ComImport, ClassInterface((short) 0), TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [Guid("740243E4-B946-4D50-94D9-7F7E3EC04FE9"), ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class BPWithholdingTaxClass : IBPWithholdingTax, BPWithholdingTax
     {
         [DispId(4), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

@@ -13,7 +13,7 @@ namespace SAPbobsCOM
     using System.Runtime.InteropServices.CustomMarshalers;
     using System.Security.Permissions;
 
-    [ClassInterface((short) 0), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("BACE2904-08D9-41F7-A963-FA3E550D9BF9")]
+    [ClassInterface(ClassInterfaceType.None), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("BACE2904-08D9-41F7-A963-FA3E550D9BF9")]
     public class BankChargesAllocationCodeParamsClass : IBankChargesAllocationCodeParams, BankChargesAllocationCodeParams
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

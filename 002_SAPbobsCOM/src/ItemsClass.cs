@@ -8,14 +8,14 @@
 namespace SAPbobsCOM
 {
     /// <summary>
-    /// ClassInterface((short)0) is ClassInterfaceType.None, so no class interface is generated and
+    /// ClassInterfaceType.None means no class interface is generated and
     /// callers reach these members through the implemented interfaces; ComImport with the Guid
     /// means new creates the COM object through that class identifier.
     /// </summary>
     [global::System.Runtime.InteropServices.ComImport]
     [global::System.Runtime.InteropServices.Guid("210393EC-DEF3-4E55-965C-C2891393A73C")]
-    [global::System.Runtime.InteropServices.TypeLibType(2)]
-    [global::System.Runtime.InteropServices.ClassInterface((short)0)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class ItemsClass : Items, IItems
     {
         /// <summary>

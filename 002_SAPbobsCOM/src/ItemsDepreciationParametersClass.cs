@@ -6,8 +6,8 @@ namespace SAPbobsCOM
 {
     [global::System.Runtime.InteropServices.ComImport]
     [global::System.Runtime.InteropServices.Guid("000B5953-CF3C-491C-8291-3456F89A57D6")]
-    [global::System.Runtime.InteropServices.TypeLibType(2)]
-    [global::System.Runtime.InteropServices.ClassInterface((short)0)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class ItemsDepreciationParametersClass : ItemsDepreciationParameters, IItemsDepreciationParameters
     {
         /// <summary>

@@ -7,8 +7,8 @@ namespace SAPbobsCOM
 {
     [global::System.Runtime.InteropServices.ComImport]
     [global::System.Runtime.InteropServices.Guid("03826AF0-3BF7-4C97-B1F1-D5B2CCE19621")]
-    [global::System.Runtime.InteropServices.TypeLibType(2)]
-    [global::System.Runtime.InteropServices.ClassInterface((short)0)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class Items_PreferredVendorsClass : Items_PreferredVendors, IItems_PreferredVendors
     {
         /// <summary>

@@ -7,8 +7,8 @@ namespace SAPbobsCOM
 {
     [global::System.Runtime.InteropServices.ComImport]
     [global::System.Runtime.InteropServices.Guid("5C63DF2C-6C18-4447-A9BB-B6277EF0DAF2")]
-    [global::System.Runtime.InteropServices.TypeLibType(2)]
-    [global::System.Runtime.InteropServices.ClassInterface((short)0)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class Items_PricesClass : Items_Prices, IItems_Prices
     {
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

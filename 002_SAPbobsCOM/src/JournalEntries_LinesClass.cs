@@ -6,8 +6,8 @@ namespace SAPbobsCOM
 {
     [global::System.Runtime.InteropServices.ComImport]
     [global::System.Runtime.InteropServices.Guid("70BFE200-77E9-4D02-B0E6-49800F3E9AD2")]
-    [global::System.Runtime.InteropServices.TypeLibType(2)]
-    [global::System.Runtime.InteropServices.ClassInterface((short)0)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class JournalEntries_LinesClass : JournalEntries_Lines, IJournalEntries_Lines
     {
         /// <summary>

@@ -8,8 +8,8 @@ namespace SAPbobsCOM
 {
     [global::System.Runtime.InteropServices.ComImport]
     [global::System.Runtime.InteropServices.Guid("431269A1-6E83-4195-A446-19D355C7E6A0")]
-    [global::System.Runtime.InteropServices.TypeLibType(2)]
-    [global::System.Runtime.InteropServices.ClassInterface((short)0)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class JournalEntryDocumentTypeClass : JournalEntryDocumentType, IJournalEntryDocumentType
     {
         /// <summary>

@@ -11,9 +11,9 @@ namespace SAPbobsCOM
     /// the COM class that new creates.
     /// </summary>
     [global::System.Runtime.InteropServices.ComImport]
-    [global::System.Runtime.InteropServices.TypeLibType(2)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.Guid("8490CA7E-FCC5-422B-8359-BC2B74FDCD44")]
-    [global::System.Runtime.InteropServices.ClassInterface((short)0)]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class JournalEntryDocumentTypeParamsClass : JournalEntryDocumentTypeParams, IJournalEntryDocumentTypeParams
     {
         /// <summary>

@@ -9,19 +9,19 @@ namespace SAPbobsCOM
 {
     [global::System.Runtime.InteropServices.ComImport]
     [global::System.Runtime.InteropServices.Guid("84119864-5879-482E-ADE4-D1C839F40BCE")]
-    [global::System.Runtime.InteropServices.TypeLibType(2)]
-    [global::System.Runtime.InteropServices.ClassInterface((short)0)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Reflection.DefaultMember("Item")]
     public class JournalEntryDocumentTypeParamsCollectionClass : JournalEntryDocumentTypeParamsCollection, IJournalEntryDocumentTypeParamsCollection, global::System.Collections.IEnumerable
     {
         /// <summary>
-        /// DispId(-4) is the standard identifier for a COM enumerator member and TypeLibFunc(1)
+        /// DispId(-4) is the standard identifier for a COM enumerator member and TypeLibFunc
         /// marks it restricted; EnumeratorToEnumVariantMarshaler wraps the component's IEnumVARIANT
         /// as an IEnumerator, which is what lets foreach walk this collection.
         /// </summary>
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispId(-4)]
-        [global::System.Runtime.InteropServices.TypeLibFunc(1)]
+        [global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public virtual extern global::System.Collections.IEnumerator GetEnumerator();
 

@@ -13,7 +13,7 @@ namespace SAPbobsCOM
     /// The class has no managed bodies: each extern member is forwarded to the COM object whose
     /// class id is in the Guid attribute, matched by its DispId.
     /// </summary>
-    [Guid("DA95E74C-FEEC-488B-BE53-BAA5A4F3130C"), ClassInterface(ClassInterfaceType.None), ComImport, TypeLibType((short) 2)]
+    [Guid("DA95E74C-FEEC-488B-BE53-BAA5A4F3130C"), ClassInterface(ClassInterfaceType.None), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class ServiceAppReportParamsClass : IServiceAppReportParams, ServiceAppReportParams
     {
         [return: MarshalAs(UnmanagedType.BStr)]

@@ -8,7 +8,7 @@ namespace SAPbobsCOM
     using System.Diagnostics.CodeAnalysis;
     using System.Runtime.InteropServices;
 
-    [Guid("0ED9BFD6-A5ED-40D2-8645-BE4ED8AC9CE5"), ClassInterface(ClassInterfaceType.None), ComImport, TypeLibType((short) 2)]
+    [Guid("0ED9BFD6-A5ED-40D2-8645-BE4ED8AC9CE5"), ClassInterface(ClassInterfaceType.None), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class ServiceCallActivitiesClass : IServiceCallActivities, ServiceCallActivities
     {
         /// <summary>

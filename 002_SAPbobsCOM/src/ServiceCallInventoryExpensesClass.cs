@@ -8,7 +8,7 @@ namespace SAPbobsCOM
     using System.Diagnostics.CodeAnalysis;
     using System.Runtime.InteropServices;
 
-    [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType((short) 2), Guid("692B8669-26B5-4D4F-A768-F92576E3EF85")]
+    [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("692B8669-26B5-4D4F-A768-F92576E3EF85")]
     public class ServiceCallInventoryExpensesClass : IServiceCallInventoryExpenses, ServiceCallInventoryExpenses
     {
         [DispId(3)]

@@ -9,7 +9,7 @@ namespace SAPbobsCOM
     using System.Diagnostics.CodeAnalysis;
     using System.Runtime.InteropServices;
 
-    [Guid("AC388829-78AF-4297-973E-CC26057B737D"), TypeLibType((short) 2), ClassInterface(ClassInterfaceType.None), ComImport]
+    [Guid("AC388829-78AF-4297-973E-CC26057B737D"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), ComImport]
     public class ServiceCallOriginClass : IServiceCallOrigin, ServiceCallOrigin
     {
         /// <summary>

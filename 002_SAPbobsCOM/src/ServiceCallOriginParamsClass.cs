@@ -9,7 +9,7 @@ namespace SAPbobsCOM
     using System.Diagnostics.CodeAnalysis;
     using System.Runtime.InteropServices;
 
-    [TypeLibType((short) 2), Guid("0A65D039-CEA5-4AA4-8F48-F5D6DA35737A"), ClassInterface(ClassInterfaceType.None), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("0A65D039-CEA5-4AA4-8F48-F5D6DA35737A"), ClassInterface(ClassInterfaceType.None), ComImport]
     public class ServiceCallOriginParamsClass : IServiceCallOriginParams, ServiceCallOriginParams
     {
         [DispId(3)]

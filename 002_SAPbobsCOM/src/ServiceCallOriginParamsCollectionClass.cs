@@ -11,7 +11,7 @@ namespace SAPbobsCOM
     using System.Reflection;
     using System.Runtime.InteropServices;
 
-    [ClassInterface(ClassInterfaceType.None), DefaultMember("Item"), Guid("6815F02A-AC31-4264-93DF-A403569495AC"), ComImport, TypeLibType((short) 2)]
+    [ClassInterface(ClassInterfaceType.None), DefaultMember("Item"), Guid("6815F02A-AC31-4264-93DF-A403569495AC"), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class ServiceCallOriginParamsCollectionClass : IServiceCallOriginParamsCollection, ServiceCallOriginParamsCollection, IEnumerable
     {
         [return: MarshalAs(UnmanagedType.BStr)]
@@ -21,7 +21,7 @@ namespace SAPbobsCOM
         /// DispId -4 is the standard COM enumeration member, and the custom marshaler turns the COM
         /// enumerator into an IEnumerator so that foreach works.
         /// </summary>
-        [TypeLibFunc((short) 1), DispId(-4)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public virtual extern IEnumerator GetEnumerator();
         /// <summary>

@@ -11,7 +11,7 @@ namespace SAPbobsCOM
     using System.Diagnostics.CodeAnalysis;
     using System.Runtime.InteropServices;
 
-    [Guid("D6B048C3-D52A-4627-B4CF-81D0B203C076"), TypeLibType((short) 2), ClassInterface(ClassInterfaceType.None), ComImport]
+    [Guid("D6B048C3-D52A-4627-B4CF-81D0B203C076"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), ComImport]
     public class ServiceCallOriginsServiceClass : IServiceCallOriginsService, ServiceCallOriginsService
     {
         /// <summary>

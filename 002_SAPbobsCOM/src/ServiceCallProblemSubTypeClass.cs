@@ -9,7 +9,7 @@ namespace SAPbobsCOM
     using System.Diagnostics.CodeAnalysis;
     using System.Runtime.InteropServices;
 
-    [Guid("6A39C6E4-BBF3-4A1C-912D-9F3FE7E0354B"), TypeLibType((short) 2), ComImport, ClassInterface(ClassInterfaceType.None)]
+    [Guid("6A39C6E4-BBF3-4A1C-912D-9F3FE7E0354B"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport, ClassInterface(ClassInterfaceType.None)]
     public class ServiceCallProblemSubTypeClass : IServiceCallProblemSubType, ServiceCallProblemSubType
     {
         [DispId(1)]

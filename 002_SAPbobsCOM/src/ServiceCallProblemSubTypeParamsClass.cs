@@ -9,7 +9,7 @@ namespace SAPbobsCOM
     using System.Diagnostics.CodeAnalysis;
     using System.Runtime.InteropServices;
 
-    [Guid("16CD4980-C1D2-499E-9D8C-4E744D7ADA28"), TypeLibType((short) 2), ComImport, ClassInterface(ClassInterfaceType.None)]
+    [Guid("16CD4980-C1D2-499E-9D8C-4E744D7ADA28"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport, ClassInterface(ClassInterfaceType.None)]
     public class ServiceCallProblemSubTypeParamsClass : IServiceCallProblemSubTypeParams, ServiceCallProblemSubTypeParams
     {
         [return: MarshalAs(UnmanagedType.BStr)]

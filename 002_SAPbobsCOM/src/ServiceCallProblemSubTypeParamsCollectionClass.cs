@@ -11,7 +11,7 @@ namespace SAPbobsCOM
     using System.Reflection;
     using System.Runtime.InteropServices;
 
-    [TypeLibType((short) 2), DefaultMember("Item"), Guid("ED187341-4E5A-44A1-A5D6-F513EA23BC4B"), ClassInterface(ClassInterfaceType.None), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), DefaultMember("Item"), Guid("ED187341-4E5A-44A1-A5D6-F513EA23BC4B"), ClassInterface(ClassInterfaceType.None), ComImport]
     public class ServiceCallProblemSubTypeParamsCollectionClass : IServiceCallProblemSubTypeParamsCollection, ServiceCallProblemSubTypeParamsCollection, IEnumerable
     {
         [DispId(2)]
@@ -34,7 +34,7 @@ namespace SAPbobsCOM
         /// DispId -4 marks the COM enumeration member; the marshaler adapts the COM enumerator to
         /// IEnumerator for foreach.
         /// </summary>
-        [DispId(-4), TypeLibFunc((short) 1)]
+        [DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public virtual extern IEnumerator GetEnumerator();
         [DispId(3)]

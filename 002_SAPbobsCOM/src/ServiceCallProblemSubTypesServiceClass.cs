@@ -12,7 +12,7 @@ namespace SAPbobsCOM
     using System.Diagnostics.CodeAnalysis;
     using System.Runtime.InteropServices;
 
-    [Guid("A852BCFD-74F0-4D90-B2BF-F8624708455E"), ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType((short) 2)]
+    [Guid("A852BCFD-74F0-4D90-B2BF-F8624708455E"), ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class ServiceCallProblemSubTypesServiceClass : IServiceCallProblemSubTypesService, ServiceCallProblemSubTypesService
     {
         /// <summary>

@@ -17,7 +17,7 @@ namespace SAPbobsCOM
 	/// the two listed interfaces. The type name is used as spelled, because it must match those
 	/// interface names.
 	/// </summary>
-	[System.Runtime.InteropServices.TypeLibType(((System.Int16)(2)))]
+	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
 	[System.Runtime.InteropServices.Guid("6749C3DD-5643-464C-82AB-CEE67CC78C9C")]
 	[System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
 	[System.Runtime.InteropServices.ComImport()]
@@ -149,7 +149,7 @@ namespace SAPbobsCOM
 	/// and has no generated class interface. It declares the same five XML members under the same
 	/// dispatch IDs 1 to 5.
 	/// </summary>
-	[System.Runtime.InteropServices.TypeLibType(((System.Int16)(2)))]
+	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
 	[System.Runtime.InteropServices.Guid("3DAD979D-9F98-4BBA-8566-7789FD6C8615")]
 	[System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
 	[System.Runtime.InteropServices.ComImport()]
@@ -200,7 +200,7 @@ namespace SAPbobsCOM
 	/// The same creatable ComImport layout as the other record classes, with its own CLSID in the
 	/// Guid attribute and the same five XML members.
 	/// </summary>
-	[System.Runtime.InteropServices.TypeLibType(((System.Int16)(2)))]
+	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
 	[System.Runtime.InteropServices.Guid("5421B2C4-A3D9-4965-9ED8-1A0BEEECCD5C")]
 	[System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
 	[System.Runtime.InteropServices.ComImport()]
@@ -246,7 +246,7 @@ namespace SAPbobsCOM
 	/// the record classes, this collection declares no FromXMLFile or FromXMLString member.
 	/// </summary>
 	[System.Reflection.DefaultMember("Item")]
-	[System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(2)))]
+	[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
 	[System.Runtime.InteropServices.Guid("EFB01C28-4A98-4EDA-AAAF-1EDCDCF1403B")]
 	[System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
 	[System.Runtime.InteropServices.ComImport()]
@@ -261,7 +261,7 @@ namespace SAPbobsCOM
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[System.Runtime.InteropServices.DispId(-4)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-		[System.Runtime.InteropServices.TypeLibFunc(((System.Int16)(1)))]
+		[System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 		public virtual extern System.Collections.IEnumerator GetEnumerator();
 
 		/// <summary>
@@ -318,7 +318,7 @@ namespace SAPbobsCOM
 	/// nothing because attribute order carries no meaning.
 	/// </summary>
 	[System.Runtime.InteropServices.Guid("EA7F4471-E92C-4D58-ACD9-645C4CED2CDC")]
-	[System.Runtime.InteropServices.TypeLibType(((System.Int16)(2)))]
+	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
 	[System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
 	[System.Runtime.InteropServices.ComImport()]
 	public class PMC_ActivityDataClass : SAPbobsCOM.IPMC_ActivityData, SAPbobsCOM.PMC_ActivityData
@@ -358,7 +358,7 @@ namespace SAPbobsCOM
 	/// enumerable through foreach, and export-only for XML. Its elements are PMC_AreaData objects.
 	/// </summary>
 	[System.Reflection.DefaultMember("Item")]
-	[System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(2)))]
+	[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
 	[System.Runtime.InteropServices.Guid("83342484-A0AA-4ECF-806D-5F7DCBA80DA0")]
 	[System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
 	[System.Runtime.InteropServices.ComImport()]
@@ -371,7 +371,7 @@ namespace SAPbobsCOM
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[System.Runtime.InteropServices.DispId(-4)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-		[System.Runtime.InteropServices.TypeLibFunc(((System.Int16)(1)))]
+		[System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 		public virtual extern System.Collections.IEnumerator GetEnumerator();
 
 		/// <summary>
@@ -415,7 +415,7 @@ namespace SAPbobsCOM
 	/// The area record class returned by PMC_AreaCollectionClass, with the shared XML members under
 	/// dispatch IDs 1 to 5.
 	/// </summary>
-	[System.Runtime.InteropServices.TypeLibType(((System.Int16)(2)))]
+	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
 	[System.Runtime.InteropServices.Guid("15793F9D-1395-44A6-B371-0D0B09EEA721")]
 	[System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
 	[System.Runtime.InteropServices.ComImport()]
@@ -459,7 +459,7 @@ namespace SAPbobsCOM
 	/// GetEnumerator, and XML export only. Its elements are PMC_PriorityData objects.
 	/// </summary>
 	[System.Reflection.DefaultMember("Item")]
-	[System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(2)))]
+	[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
 	[System.Runtime.InteropServices.Guid("DE57B865-766D-4515-8F94-398B114400FB")]
 	[System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
 	[System.Runtime.InteropServices.ComImport()]
@@ -471,7 +471,7 @@ namespace SAPbobsCOM
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[System.Runtime.InteropServices.DispId(-4)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-		[System.Runtime.InteropServices.TypeLibFunc(((System.Int16)(1)))]
+		[System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 		public virtual extern System.Collections.IEnumerator GetEnumerator();
 
 		/// <summary>
@@ -515,7 +515,7 @@ namespace SAPbobsCOM
 	/// The priority record class returned by PMC_PriorityCollectionClass, with the standard five
 	/// XML members.
 	/// </summary>
-	[System.Runtime.InteropServices.TypeLibType(((System.Int16)(2)))]
+	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
 	[System.Runtime.InteropServices.Guid("B8575CA7-99AA-4619-8643-CDE1C52260E1")]
 	[System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
 	[System.Runtime.InteropServices.ComImport()]
@@ -554,7 +554,7 @@ namespace SAPbobsCOM
 	/// PMC_StageTypeData objects, and XML goes only outward through dispatch IDs 3 to 5.
 	/// </summary>
 	[System.Reflection.DefaultMember("Item")]
-	[System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(2)))]
+	[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
 	[System.Runtime.InteropServices.Guid("F5AF5DE4-2214-4446-9EBC-AAC81CCD1E1B")]
 	[System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
 	[System.Runtime.InteropServices.ComImport()]
@@ -567,7 +567,7 @@ namespace SAPbobsCOM
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[System.Runtime.InteropServices.DispId(-4)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-		[System.Runtime.InteropServices.TypeLibFunc(((System.Int16)(1)))]
+		[System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 		public virtual extern System.Collections.IEnumerator GetEnumerator();
 
 		/// <summary>
@@ -611,7 +611,7 @@ namespace SAPbobsCOM
 	/// The stage-type record class returned by PMC_StageTypeCollectionClass, sharing the
 	/// five-member XML surface and its dispatch IDs 1 to 5.
 	/// </summary>
-	[System.Runtime.InteropServices.TypeLibType(((System.Int16)(2)))]
+	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
 	[System.Runtime.InteropServices.Guid("27E9923A-DB60-4361-A93F-CF768C130B13")]
 	[System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
 	[System.Runtime.InteropServices.ComImport()]

@@ -29,7 +29,7 @@ namespace SAPbobsCOM
 		/// TypeLibFunc 1 marks the method restricted. Dispatch id -4 is the COM enumerator slot,
 		/// and the marshaler converts its result to IEnumerator.
 		/// </summary>
-		[TypeLibFunc((short)1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[DispId(-4)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		public virtual extern IEnumerator GetEnumerator();
