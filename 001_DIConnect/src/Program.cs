@@ -20,7 +20,7 @@ namespace DIConnect
             try
             {
                 Console.WriteLine(" Connecting to company...");
-                Company company = ConnectToCompany();
+                ConnectToCompany();
             }
             catch (Exception ex)
             {
